@@ -1,0 +1,35 @@
+using System.Xml;
+using System.Runtime.CompilerServices;
+
+
+namespace NR4B
+{
+    public partial class PointS : VectorS
+	{
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public float DistanceTo(PointS anotherPoint)
+		{
+			return default(float);
+		}
+
+		/// <summary>
+		/// Declared with new, so it hides VectorS.Copy only when called through a PointS reference;
+		/// through a VectorS reference the base Copy runs and returns a VectorS.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public new PointS Copy()
+		{
+            return default(PointS);
+		}
+
+		/// <summary>
+		/// Static members are not virtual. VectorS.ReadFrom still returns a VectorS; only calls
+		/// written against PointS reach this version.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public static new PointS ReadFrom(XmlReader reader)
+		{
+            return default(PointS);
+		}
+    }
+}
