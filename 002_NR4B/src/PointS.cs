@@ -7,9 +7,14 @@ namespace NR4B
     public partial class PointS : VectorS
 	{
 		[MethodImpl(MethodImplOptions.NoInlining)]
+		public PointS(params float[] coordinates) : base(coordinates)
+		{
+		}
+
+		[MethodImpl(MethodImplOptions.NoInlining)]
 		public float DistanceTo(PointS anotherPoint)
 		{
-			return default(float);
+			return (this - anotherPoint).Norm();
 		}
 
 		/// <summary>
@@ -19,7 +24,7 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public new PointS Copy()
 		{
-            return default(PointS);
+			return new PointS(Values);
 		}
 
 		/// <summary>
@@ -29,7 +34,7 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static new PointS ReadFrom(XmlReader reader)
 		{
-            return default(PointS);
+			return new PointS(VectorS.ReadFrom(reader));
 		}
     }
 }

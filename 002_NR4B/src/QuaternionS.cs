@@ -13,6 +13,14 @@ namespace NR4B
 		/// </summary>
 		private static QuaternionS identity = new QuaternionS(1f, 0f, 0f, 0f);
 
+		/// <summary>
+		/// The components are stored in the order w, x, y, z.
+		/// </summary>
+		[MethodImpl(MethodImplOptions.NoInlining)]
+		public QuaternionS(float w, float x, float y, float z) : base(null, w, x, y, z)
+		{
+		}
+
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public QuaternionS Copy()
 		{

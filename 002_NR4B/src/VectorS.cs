@@ -21,26 +21,38 @@ namespace NR4B
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VectorS(int dim)
 		{
+			Dim = dim;
+			Values = new float[dim];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS(float[] v)
 		{
+			Dim = v.Length;
+			Values = (float[])v.Clone();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS(int dim, float value)
 		{
+			Dim = dim;
+			Values = new float[dim];
+			Array.Fill(Values, value);
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public VectorS(object noObj, params float[] values)
         {
+            Dim = values.Length;
+            Values = (float[])values.Clone();
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS(MatrixS m)
 		{
+			Dim = m.Rows * m.Columns;
+			Values = new float[Dim];
+			Push(m, 0);
 		}
 
 		/// <summary>
@@ -54,11 +66,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[i];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[i] = value;
 			}
 		}
 
@@ -71,11 +84,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[0];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[0] = value;
 			}
 		}
 
@@ -84,11 +98,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[1];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[1] = value;
 			}
 		}
 
@@ -97,11 +112,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[2];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[2] = value;
 			}
 		}
 
@@ -110,11 +126,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[3];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[3] = value;
 			}
 		}
 
@@ -125,16 +142,17 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static implicit operator float[](VectorS v)
 		{
-            return default(float[]);
+			return v.Values;
 		}
 
-		public VectorS Inverse { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(VectorS); } }
+		public VectorS Inverse { [MethodImpl(MethodImplOptions.NoInlining)] get { VectorS inverse = Copy(); inverse.Inverse1(); return inverse; } }
 
-        public float Square { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(float); } }
+        public float Square { [MethodImpl(MethodImplOptions.NoInlining)] get { return NormSq(); } }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public void CopyFrom(float[] values)
 		{
+			Array.Copy(values, Values, Dim);
 		}
 
 		/// <summary>
@@ -144,48 +162,58 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void CopyTo(Double[] values)
 		{
+			for (int i = 0; i < Dim; i++)
+				values[i] = Values[i];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS Copy()
 		{
-            return default(VectorS);
+			return new VectorS(Values);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void CopyTo(float[] dst)
 		{
+			Array.Copy(Values, dst, Dim);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Copy(VectorS srcVector)
 		{
+			Array.Copy(srcVector.Values, Values, Dim);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Fill(int start, int count, float fillValue)
 		{
+			Array.Fill(Values, fillValue, start, count);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Fill(float fillValue)
 		{
+			Array.Fill(Values, fillValue);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS ExtractVector(int startIndex, int length)
 		{
-            return default(VectorS);
+			return new VectorS(Values[startIndex..(startIndex + length)]);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Push(MatrixS m, int startIndex)
 		{
+			for (int r = 0; r < m.Rows; r++)
+				for (int c = 0; c < m.Columns; c++)
+					Values[startIndex++] = m[r, c];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Push(VectorS srcVector, int startIndex)
 		{
+			Push(srcVector, startIndex, 0);
 		}
 
 		/// <summary>
@@ -194,103 +222,131 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Push(VectorS srcVector, int dstIndex, int srcStartIndex, int srcEndIndex = 0)
 		{
+			int end = srcEndIndex == 0 ? srcVector.Dim : srcEndIndex;
+			Array.Copy(srcVector.Values, srcStartIndex, Values, dstIndex, end - srcStartIndex);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Pull(MatrixS m, int startIndex)
 		{
+			for (int r = 0; r < m.Rows; r++)
+				for (int c = 0; c < m.Columns; c++)
+					m[r, c] = Values[startIndex++];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static VectorS operator +(VectorS a, VectorS b) { return default(VectorS); }
+		public static VectorS operator +(VectorS a, VectorS b)
+		{
+			VectorS sum = a.Copy();
+			sum.Add(b);
+			return sum;
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator +(VectorS a, float value)
 		{
-            return default(VectorS);
+			VectorS sum = new VectorS(a.Dim, value);
+			sum.Add(a);
+			return sum;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Add(VectorS a, VectorS b)
 		{
+			Copy(a);
+			Add(b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Add(int start, int count, VectorS b, int start_b)
 		{
+			for (int i = 0; i < count; i++)
+				Values[start + i] += b.Values[start_b + i];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public  void Add(VectorS b, int start_b)
 		{
+			Add(0, Dim, b, start_b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Add(VectorS b)
 		{
+			Add(0, Dim, b, 0);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator -(VectorS a, VectorS b)
 		{
-            return default(VectorS);
+			VectorS difference = a.Copy();
+			difference.Sub(b);
+			return difference;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator -(VectorS a)
 		{
-            return default(VectorS);
+			return a * -1f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator -(VectorS a, float value)
 		{
-            return default(VectorS);
+			return a + -value;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Sub(VectorS a, VectorS b)
 		{
+			Copy(a);
+			Sub(b);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Sub(int start, int count, VectorS b, int start_b)
 		{
+			for (int i = 0; i < count; i++)
+				Values[start + i] -= b.Values[start_b + i];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Sub(VectorS b, int start_b)
 		{
+			Sub(0, Dim, b, start_b);
 		}
 
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Sub(VectorS b)
 		{
+			Sub(0, Dim, b, 0);
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static VectorS operator *(VectorS v, float a)
 		{
-            return default(VectorS);
+			VectorS product = v.Copy();
+			product.Scale(a);
+			return product;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator *(float a, VectorS v)
 		{
-            return default(VectorS);
+			return v * a;
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator *(MatrixS m, VectorS v)
 		{
-            return default(VectorS);
+			return v.LeftMultiply(m);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator *(VectorS v, MatrixS m)
 		{
-            return default(VectorS);
+			return v.RightMultiply(m);
 		}
 
         /// <summary>
@@ -300,20 +356,23 @@ namespace NR4B
         [MethodImpl(MethodImplOptions.NoInlining)]
         public static float operator *(VectorS v1, VectorS v2)
 		{
-            return default(float);
+			return Dot(v1, v2);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS operator /(VectorS v, float div)
 		{
-            return default(VectorS);
+			VectorS quotient = v.Copy();
+			for (int i = 0; i < quotient.Dim; i++)
+				quotient.Values[i] /= div;
+			return quotient;
 		}
 
         /// <summary>
         /// Cross product
         /// </summary>
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public static VectorS operator ^(VectorS v1, VectorS v2) { return default(VectorS); }
+        public static VectorS operator ^(VectorS v1, VectorS v2) { return new VectorS(null, v1.Y * v2.Z - v1.Z * v2.Y, v1.Z * v2.X - v1.X * v2.Z, v1.X * v2.Y - v1.Y * v2.X); }
 
 
         /// <summary>
@@ -323,45 +382,73 @@ namespace NR4B
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void Inverse1()
 		{
+			for (int i = 0; i < Dim; i++)
+				Values[i] = 1f / Values[i];
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void Scale(float scale)
 		{
+			for (int i = 0; i < Dim; i++)
+				Values[i] *= scale;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public float Average()
 		{
-            return default(float);
+			float sum = 0f;
+			foreach (float value in Values)
+				sum += value;
+			return sum / Dim;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS Multiply(VectorS v)
 		{
-            return default(VectorS);
+			VectorS product = Copy();
+			for (int i = 0; i < Dim; i++)
+				product.Values[i] *= v.Values[i];
+			return product;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS LeftMultiply(MatrixS matrix)
 		{
-            return default(VectorS);
+			VectorS result = new VectorS(matrix.Rows);
+			LeftMultiply(matrix, result);
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void LeftMultiply(MatrixS matrix, VectorS result)
 		{
+			for (int r = 0; r < matrix.Rows; r++)
+			{
+				float sum = 0f;
+				for (int c = 0; c < matrix.Columns; c++)
+					sum += matrix[r, c] * Values[c];
+				result.Values[r] = sum;
+			}
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS RightMultiply(MatrixS matrix)
 		{
-            return default(VectorS);
+			VectorS result = new VectorS(matrix.Columns);
+			RightMultiply(matrix, result);
+			return result;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void RightMultiply(MatrixS matrix, VectorS result)
 		{
+			for (int c = 0; c < matrix.Columns; c++)
+			{
+				float sum = 0f;
+				for (int r = 0; r < matrix.Rows; r++)
+					sum += Values[r] * matrix[r, c];
+				result.Values[c] = sum;
+			}
 		}
 
 		/// <summary>
@@ -369,69 +456,111 @@ namespace NR4B
 		/// component.
 		/// </summary>
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float Norm(int startIndex = 0) { return default(float); }
+		public float Norm(int startIndex = 0) { return MathF.Sqrt(NormSq(startIndex)); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float NormSq(int startIndex = 0) { return default(float); }
+		public float NormSq(int startIndex = 0) { return Dot(this, startIndex); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float NormSq(VectorS sigma) { return default(float); }
+		public float NormSq(VectorS sigma) { return Multiply(sigma.Inverse).NormSq(); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float Normalize() { return default(float); }
+		public float Normalize()
+		{
+			float norm = Norm();
+			Scale(1f / norm);
+			return norm;
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public VectorS GetNormalized() { return default(VectorS); }
+		public VectorS GetNormalized()
+		{
+			VectorS normalized = Copy();
+			normalized.Normalize();
+			return normalized;
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float Dot(VectorS v2, int startIndex = 0) { return default(float); }
+		public float Dot(VectorS v2, int startIndex = 0) { return Dot(v2.Values, startIndex); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float Dot(float[] v2, int startIndex = 0) { return default(float); }
+		public float Dot(float[] v2, int startIndex = 0)
+		{
+			float sum = 0f;
+			for (int i = startIndex; i < Dim; i++)
+				sum += Values[i] * v2[i];
+			return sum;
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Dot(VectorS v1, VectorS v2, int startIndex = 0) { return default(float); }
+		public static float Dot(VectorS v1, VectorS v2, int startIndex = 0) { return v1.Dot(v2, startIndex); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public VectorS Cross(VectorS v2) { return default(VectorS); }
+		public VectorS Cross(VectorS v2) { return this ^ v2; }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static VectorS Cross(VectorS v1, VectorS v2) { return default(VectorS); }
+		public static VectorS Cross(VectorS v1, VectorS v2) { return v1 ^ v2; }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Sinus(VectorS a, VectorS b) { return default(float); }
+		public static float Sinus(VectorS a, VectorS b)
+		{
+			// Lagrange's identity: the squares of the 2 x 2 minors of (a, b) add up to |a|^2 |b|^2 sin^2
+			double sum = 0d;
+			for (int i = 0; i < a.Dim; i++)
+				for (int j = i + 1; j < a.Dim; j++)
+					sum += Math.Pow((double)a[i] * b[j] - (double)a[j] * b[i], 2);
+			return (float)Math.Sqrt(sum / ((double)a.NormSq() * b.NormSq()));
+		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float Cosinus(VectorS a, VectorS b) { return default(float); }
+		public static float Cosinus(VectorS a, VectorS b) { return a * b / (a.Norm() * b.Norm()); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float AngleInRdBetween(VectorS a, VectorS b) { return default(float); }
+		public static float AngleInRdBetween(VectorS a, VectorS b) { return MathF.Atan2(Sinus(a, b), Cosinus(a, b)); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float AngleInDgBetween(VectorS a, VectorS b) { return default(float); }
+		public static float AngleInDgBetween(VectorS a, VectorS b) { return AngleInRdBetween(a, b) * 180f / MathF.PI; }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float AngleInRdBetween3Points(VectorS startPoint, VectorS endPoint1, VectorS endPoint2) { return default(float); }
+		public static float AngleInRdBetween3Points(VectorS startPoint, VectorS endPoint1, VectorS endPoint2) { return AngleInRdBetween(endPoint1 - startPoint, endPoint2 - startPoint); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public static float AngleInDgBetween3Points(VectorS startPoint, VectorS endPoint1, VectorS endPoint2) { return default(float); }
+		public static float AngleInDgBetween3Points(VectorS startPoint, VectorS endPoint1, VectorS endPoint2) { return AngleInDgBetween(endPoint1 - startPoint, endPoint2 - startPoint); }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float Min() { return default(float); }
+		public float Min() { return Values[IndexOfMin]; }
 
-		public int IndexOfMin { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(int); } }
+		public int IndexOfMin { [MethodImpl(MethodImplOptions.NoInlining)] get { return SmallestValue(out _); } }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public float MinAbs() { return default(float); }
+		public float MinAbs()
+		{
+			float min = float.MaxValue;
+			foreach (float value in Values)
+				min = MathF.Min(min, MathF.Abs(value));
+			return min;
+		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public float Max() { return default(float); }
+        public float Max() { return Max(0); }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public float Max(int offset) { return default(float); }
+        public float Max(int offset)
+        {
+            float max = float.MinValue;
+            for (int i = offset; i < Dim; i++)
+                max = MathF.Max(max, Values[i]);
+            return max;
+        }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
-        public float MaxAbs() { return default(float); }
+        public float MaxAbs()
+        {
+            float max = 0f;
+            foreach (float value in Values)
+                max = MathF.Max(max, MathF.Abs(value));
+            return max;
+        }
 
         /// <summary>
         /// The int return and the out value are two separate results, so callers must read both.
@@ -439,34 +568,54 @@ namespace NR4B
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public int SmallestValue (out Single smallest)
 		{
-			smallest = default;
-			return default;
+			int index = 0;
+			for (int i = 1; i < Dim; i++)
+				if (Values[i] < Values[index])
+					index = i;
+			smallest = Values[index];
+			return index;
 		} // SmallestValue
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int BiggestValue (out Single biggest)
 		{
-			biggest = default;
-			return default;
+			int index = 0;
+			for (int i = 1; i < Dim; i++)
+				if (Values[i] > Values[index])
+					index = i;
+			biggest = Values[index];
+			return index;
 		} // BiggestValue
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int SmallestPValue (out Single smallest)
 		{
-			smallest = default;
-			return default;
+			int index = -1;
+			smallest = float.MaxValue;
+			for (int i = 0; i < Dim; i++)
+				if (Values[i] > 0f && Values[i] < smallest)
+				{
+					index = i;
+					smallest = Values[i];
+				}
+			return index;
 		} // SmallestPValue
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public int ClosestToValue (ref Single closest)
 		{
-			return default;
+			int index = 0;
+			for (int i = 1; i < Dim; i++)
+				if (MathF.Abs(Values[i] - closest) < MathF.Abs(Values[index] - closest))
+					index = i;
+			closest = Values[index];
+			return index;
 		} // ClosestToValue
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string ToString()
 		{
-            return default(string);
+			return string.Join(" ", Array.ConvertAll(Values, value => value.ToString(CultureInfo.InvariantCulture)));
 		}
 
 		/// <summary>
@@ -475,13 +624,15 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS ToVectorDimPlus_1()
 		{
-            return default(VectorS);
+			VectorS homogeneous = new VectorS(Dim + 1, 1f);
+			homogeneous.Push(this, 0);
+			return homogeneous;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS ToVectorDimMinus_1()
 		{
-            return default(VectorS);
+			return ExtractVector(0, Dim - 1);
 		}
 
 		/// <summary>
@@ -496,7 +647,11 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MatrixS OuterProduct()
 		{
-            return default(MatrixS);
+			MatrixS product = new MatrixS(Dim, Dim);
+			for (int i = 0; i < Dim; i++)
+				for (int j = 0; j < Dim; j++)
+					product[i, j] = Values[i] * Values[j];
+			return product;
 		}
 
 		/// <summary>
@@ -506,33 +661,35 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		private float AverageAndVariance(out float variance)
 		{
-			variance = default(float);
-            return default(float);
+			float average = Average();
+			variance = (this - average).NormSq() / Dim;
+			return average;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float AveVar(float[] data, out float variance)
 		{
-			variance = default(float);
-			return default(float);
+			return new VectorS(data).AverageAndVariance(out variance);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static float AveVar(List<float> data, out float variance)
 		{
-			variance = default(float);
-			return default(float);
+			return AveVar(data.ToArray(), out variance);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void WriteTo(XmlWriter writer, string elementName, NumberFormatInfo format)
 		{
+			writer.WriteElementString(elementName, string.Join(" ", Array.ConvertAll(Values, value => value.ToString(format))));
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static VectorS ReadFrom(XmlReader reader)
 		{
-            return default(VectorS);
+			reader.MoveToContent();
+			string[] components = reader.ReadElementContentAsString().Split(' ', StringSplitOptions.RemoveEmptyEntries);
+			return new VectorS(Array.ConvertAll(components, component => float.Parse(component, CultureInfo.InvariantCulture)));
 		}
     }
 }
