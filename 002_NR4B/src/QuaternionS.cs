@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.Diagnostics.CodeAnalysis;
 using System.Linq;
@@ -24,7 +25,7 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public QuaternionS Copy()
 		{
-            return default(QuaternionS);
+			return new QuaternionS(W, X, Y, Z);
 		}
 
 		/// <summary>
@@ -63,11 +64,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[1];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[1] = value;
 			}
 		}
 
@@ -76,11 +78,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[2];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[2] = value;
 			}
 		}
 
@@ -89,11 +92,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[3];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[3] = value;
 			}
 		}
 
@@ -102,11 +106,12 @@ namespace NR4B
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			get
 			{
-                return default(float);
+				return Values[0];
 			}
 			[MethodImpl(MethodImplOptions.NoInlining)]
 			set
 			{
+				Values[0] = value;
 			}
 		}
 
@@ -114,9 +119,9 @@ namespace NR4B
 		/// Declared without an override, so this property hides VectorS.Inverse. A QuaternionS held
 		/// through a VectorS reference resolves to the base member instead.
 		/// </summary>
-		public QuaternionS Conjugate { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(QuaternionS); } }
+		public QuaternionS Conjugate { [MethodImpl(MethodImplOptions.NoInlining)] get { return new QuaternionS(W, -X, -Y, -Z); } }
 
-		public QuaternionS Inverse { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(QuaternionS); } }
+		public QuaternionS Inverse { [MethodImpl(MethodImplOptions.NoInlining)] get { return Conjugate / NormSq(); } }
 
 		/// <summary>
 		/// The result is expressed in the physical frame.
@@ -125,7 +130,12 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public MatrixS ToMatrix()
 		{
-            return default(MatrixS);
+			float w = W, x = X, y = Y, z = Z;
+			MatrixS m = new MatrixS(3, 3);
+			m[0, 0] = w * w + x * x - y * y - z * z; m[0, 1] = 2f * (x * y - w * z); m[0, 2] = 2f * (x * z + w * y);
+			m[1, 0] = 2f * (x * y + w * z); m[1, 1] = w * w - x * x + y * y - z * z; m[1, 2] = 2f * (y * z - w * x);
+			m[2, 0] = 2f * (x * z - w * y); m[2, 1] = 2f * (y * z + w * x); m[2, 2] = w * w - x * x - y * y + z * z;
+			return m;
 		}
 
 		/// <summary>
@@ -140,7 +150,9 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS FromEuler(float phi, float theta, float psi)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(MathF.Cos(psi / 2f), 0f, 0f, MathF.Sin(psi / 2f))
+				* new QuaternionS(MathF.Cos(theta / 2f), 0f, MathF.Sin(theta / 2f), 0f)
+				* new QuaternionS(MathF.Cos(phi / 2f), MathF.Sin(phi / 2f), 0f, 0f);
 		}
 
 		/// <summary>
@@ -153,7 +165,7 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS FromEulerDg(float phi, float theta, float psi)
 		{
-            return default(QuaternionS);
+			return FromEuler(phi * MathF.PI / 180f, theta * MathF.PI / 180f, psi * MathF.PI / 180f);
 		}
 
 		/// <summary>
@@ -164,33 +176,63 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void ToEuler(out float roll, out float pitch, out float yaw, EulerSequences sequence = EulerSequences.XYZ)
 		{
-			roll = pitch = yaw = default;
+			// q = qA(a) qB(b) qC(c) is the extrinsic sequence C, B, A with the angles c, b, a, solved directly
+			// from the components as in Bernardes and Viollet, "Quaternion to Euler angles conversion" (2022):
+			// first is c about axis i, second is b about j, third is a about k
+			string axes = (sequence == EulerSequences.natif ? EulerSequences.ZYX : sequence).ToString();
+			int i = axes[2] - 'X', j = axes[1] - 'X', k = axes[0] - 'X';
+			bool proper = i == k;
+			if (proper)
+				k = 3 - i - j;
+			int sign = (i - j) * (j - k) * (k - i) / 2;
+			float[] q = { X, Y, Z };
+			double a = W, b = q[i], c = q[j], d = q[k] * sign;
+			if (!proper)
+				(a, b, c, d) = (a - c, b + d, c + a, d - b);
+			double second = 2d * Math.Atan2(Math.Sqrt(c * c + d * d), Math.Sqrt(a * a + b * b));
+			double plus = Math.Atan2(b, a), minus = Math.Atan2(d, c), first = plus - minus, third = plus + minus;
+			// On a gimbal lock only the sum or the difference of first and third is known: third is 0 then
+			if (Math.Abs(second) < 1e-6 || Math.Abs(second - Math.PI) < 1e-6)
+				(first, third) = (Math.Abs(second) < 1e-6 ? 2d * plus : -2d * minus, 0d);
+			if (!proper)
+				(second, third) = (second - Math.PI / 2d, third * sign);
+			first = Math.IEEERemainder(first, 2d * Math.PI);
+			third = Math.IEEERemainder(third, 2d * Math.PI);
+			if (proper)
+			{
+				(roll, pitch, yaw) = ((float)third, (float)second, (float)first);
+				return;
+			}
+			float[] aboutAxis = new float[3];
+			(aboutAxis[i], aboutAxis[j], aboutAxis[k]) = ((float)first, (float)second, (float)third);
+			(roll, pitch, yaw) = (aboutAxis[0], aboutAxis[1], aboutAxis[2]);
 		}
 
         [MethodImpl(MethodImplOptions.NoInlining)]
         public void ToEulerDg(out float roll, out float pitch, out float yaw, EulerSequences sequence = EulerSequences.XYZ)
 		{
-			roll = pitch = yaw = default;
+			ToEuler(out roll, out pitch, out yaw, sequence);
+			(roll, pitch, yaw) = (roll * 180f / MathF.PI, pitch * 180f / MathF.PI, yaw * 180f / MathF.PI);
 		}
 
-        public double Angle { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(double); } }
+        public double Angle { [MethodImpl(MethodImplOptions.NoInlining)] get { return 2d * Math.Acos(Math.Clamp(W / Norm(), -1f, 1f)); } }
 
 		/// <summary>
 		/// The global angle of the quaternion components is equal to half the angle of the rotation
 		/// </summary>
-		public double AngleDg { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(double); } }
+		public double AngleDg { [MethodImpl(MethodImplOptions.NoInlining)] get { return Angle * 180d / Math.PI; } }
 
-        public float Roll { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(float); } }
+        public float Roll { [MethodImpl(MethodImplOptions.NoInlining)] get { ToEuler(out float roll, out _, out _, EulerSequences.ZYX); return roll; } }
 
 		/// <summary>
 		/// Same as elevation, for instance sky observation (head of the observator raised complete with body)
 		/// </summary>
-		public float Pitch { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(float); } }
+		public float Pitch { [MethodImpl(MethodImplOptions.NoInlining)] get { ToEuler(out _, out float pitch, out _, EulerSequences.ZYX); return pitch; } }
 
 		/// <summary>
 		/// Same as heading, or yaw, for instance sky observation (head of the observator raised complete with body)
 		/// </summary>
-		public float Yaw { [MethodImpl(MethodImplOptions.NoInlining)] get { return default(float); } }
+		public float Yaw { [MethodImpl(MethodImplOptions.NoInlining)] get { ToEuler(out _, out _, out float yaw, EulerSequences.ZYX); return yaw; } }
 
 		/// <summary>
 		/// changes:(x,y,z,w) into (-y,-x,-w,-z), switching between the right hand orientation to the left hand and vice versa
@@ -198,6 +240,7 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public void SwitchLeftRightHand()
 		{
+			new[] { -Z, -Y, -X, -W }.CopyTo(Values, 0);
 		}
 
 		/// <summary>
@@ -206,49 +249,49 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator ~(QuaternionS q)
 		{
-            return default(QuaternionS);
+			return q.Conjugate;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator +(QuaternionS a, QuaternionS b)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(a.W + b.W, a.X + b.X, a.Y + b.Y, a.Z + b.Z);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator +(QuaternionS q, float value)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(q.W + value, q.X, q.Y, q.Z);
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator +(float value, QuaternionS q)
 		{
-            return default(QuaternionS);
+			return q + value;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator -(QuaternionS a, QuaternionS b)
 		{
-            return default(QuaternionS);
+			return a + -b;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator -(QuaternionS a, VectorS b)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(a.W, a.X - b.X, a.Y - b.Y, a.Z - b.Z);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator -(QuaternionS a)
 		{
-            return default(QuaternionS);
+			return a * -1f;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator -(QuaternionS a, float value)
 		{
-            return default(QuaternionS);
+			return a + -value;
 		}
 
 		/// <summary>
@@ -263,37 +306,44 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator *(QuaternionS q1, QuaternionS q2)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(q1.W * q2.W - q1.X * q2.X - q1.Y * q2.Y - q1.Z * q2.Z,
+				q1.W * q2.X + q1.X * q2.W + q1.Y * q2.Z - q1.Z * q2.Y,
+				q1.W * q2.Y - q1.X * q2.Z + q1.Y * q2.W + q1.Z * q2.X,
+				q1.W * q2.Z + q1.X * q2.Y - q1.Y * q2.X + q1.Z * q2.W);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator *(QuaternionS q, float a)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(q.W * a, q.X * a, q.Y * a, q.Z * a);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator *(float a, QuaternionS q)
 		{
-            return default(QuaternionS);
+			return q * a;
         }
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS operator /(QuaternionS v, float div)
 		{
-            return default(QuaternionS);
+			return new QuaternionS(v.W / div, v.X / div, v.Y / div, v.Z / div);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public QuaternionS Log()
 		{
-            return default(QuaternionS);
+			float vectorNorm = Norm(1);
+			float scale = vectorNorm == 0f ? 0f : MathF.Atan2(vectorNorm, W) / vectorNorm;
+			return new QuaternionS(MathF.Log(Norm()), X * scale, Y * scale, Z * scale);
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public QuaternionS Exp()
 		{
-            return default(QuaternionS);
+			float vectorNorm = Norm(1);
+			float scale = vectorNorm == 0f ? 1f : MathF.Sin(vectorNorm) / vectorNorm;
+			return new QuaternionS(MathF.Cos(vectorNorm), X * scale, Y * scale, Z * scale) * MathF.Exp(W);
 		}
 
 		/// <summary>
@@ -302,7 +352,20 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS Mean(List<QuaternionS> qs, double epsilon = 0.1)
 		{
-            return default(QuaternionS);
+			QuaternionS mean = qs[0];
+			QuaternionS step;
+			do
+			{
+				QuaternionS sum = NullQuat;
+				foreach (QuaternionS q in qs)
+				{
+					QuaternionS relative = mean.Inverse * q;
+					sum += (relative.W < 0f ? -relative : relative).Log();
+				}
+				step = (sum / qs.Count).Exp();
+				mean = mean * step;
+			} while (step.Angle >= epsilon);
+			return mean;
 		}
 
 		/// <summary>
@@ -311,7 +374,10 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS Average(List<QuaternionS> qs, List<float> weights = null)
 		{
-            return default(QuaternionS);
+			QuaternionS sum = NullQuat;
+			for (int i = 0; i < qs.Count; i++)
+				sum = AccumulateQuaternion(sum, qs[i] * (weights == null ? 1f : weights[i]), qs[0]);
+			return AverageQuaternion(sum, qs.Count);
 		}
 
 		/// <summary>
@@ -321,12 +387,14 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS AccumulateQuaternion(QuaternionS cumulative, QuaternionS newRotation, QuaternionS firstRotation)
 		{
-            return default(QuaternionS);
+			return cumulative + (Dot(newRotation, firstRotation) < 0f ? -newRotation : newRotation);
 		}
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS AverageQuaternion(QuaternionS cumulative, int count)
 		{
-            return default(QuaternionS);
+			QuaternionS average = cumulative / count;
+			average.Normalize();
+			return average;
 		}
 
 		/// <summary>
@@ -339,13 +407,15 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public static QuaternionS Slerp(QuaternionS q0, QuaternionS q1, double u)
 		{
-            return default(QuaternionS);
+			// q0 (q0^-1 q1)^u, with q1 turned to q0's side so that the shorter arc is taken
+			QuaternionS end = Dot(q0, q1) < 0f ? -q1 : q1;
+			return q0 * ((q0.Inverse * end).Log() * (float)u).Exp();
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public QuaternionS Slerp(QuaternionS q, double u)
 		{
-            return default(QuaternionS);
+			return Slerp(this, q, u);
 		}
 
 		/// <summary>
@@ -356,7 +426,8 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public VectorS Rotate(VectorS vector)
 		{
-            return default(VectorS);
+			QuaternionS rotated = this * new QuaternionS(0f, vector.X, vector.Y, vector.Z) * Conjugate;
+			return new VectorS(null, rotated.X, rotated.Y, rotated.Z);
 		}
 
 		/// <summary>
@@ -368,19 +439,22 @@ namespace NR4B
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public double GetRotationToAxis(int axis = 0, bool usingEuler = false)
 		{
-            return default(double);
+			if (usingEuler)
+				return axis == 1 ? Roll : axis == 2 ? Pitch : Yaw;
+			double twist = 2d * Math.Atan2(axis == 1 ? X : axis == 2 ? Y : Z, W);
+			return twist > Math.PI ? twist - 2d * Math.PI : twist <= -Math.PI ? twist + 2d * Math.PI : twist;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public double GetRotationToAxisDg(int axis = 0, bool usingEuler = false)
 		{
-            return default(double);
+			return GetRotationToAxis(axis, usingEuler) * 180d / Math.PI;
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
 		public override string ToString()
 		{
-            return default(string);
+			return base.ToString();
         }
 	}
 }
