@@ -192,8 +192,10 @@ namespace NR4B
 			double second = 2d * Math.Atan2(Math.Sqrt(c * c + d * d), Math.Sqrt(a * a + b * b));
 			double plus = Math.Atan2(b, a), minus = Math.Atan2(d, c), first = plus - minus, third = plus + minus;
 			// On a gimbal lock only the sum or the difference of first and third is known: third is 0 then
-			if (Math.Abs(second) < 1e-6 || Math.Abs(second - Math.PI) < 1e-6)
-				(first, third) = (Math.Abs(second) < 1e-6 ? 2d * plus : -2d * minus, 0d);
+			if (Math.Abs(second) < 1e-6)
+				(first, third) = (2d * plus, 0d);
+			else if (Math.Abs(second - Math.PI) < 1e-6)
+				(first, third) = (-2d * minus, 0d);
 			if (!proper)
 				(second, third) = (second - Math.PI / 2d, third * sign);
 			first = Math.IEEERemainder(first, 2d * Math.PI);
