@@ -124,8 +124,7 @@ public class XsDotCallback : XsDotCallbackPlainC {
     // not overridden. GetMethod returns null if no method matches the exact parameter types, and
     // then this line throws a NullReferenceException. Keep each swigMethodTypes array in step with
     // its virtual's signature.
-    bool hasDerivedMethod = methodInfo.DeclaringType.IsSubclassOf(typeof(XsDotCallback));
-    return hasDerivedMethod;
+    return methodInfo.DeclaringType.IsSubclassOf(typeof(XsDotCallback));
   }
 
   public delegate void SwigDelegateXsDotCallback_0(IntPtr portInfo);
