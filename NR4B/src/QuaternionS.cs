@@ -23,7 +23,7 @@ namespace NR4B
 		}
 
 		[MethodImpl(MethodImplOptions.NoInlining)]
-		public QuaternionS Copy()
+		public new QuaternionS Copy()
 		{
 			return new QuaternionS(W, X, Y, Z);
 		}
@@ -121,7 +121,7 @@ namespace NR4B
 		/// </summary>
 		public QuaternionS Conjugate { [MethodImpl(MethodImplOptions.NoInlining)] get { return new QuaternionS(W, -X, -Y, -Z); } }
 
-		public QuaternionS Inverse { [MethodImpl(MethodImplOptions.NoInlining)] get { return Conjugate / NormSq(); } }
+		public new QuaternionS Inverse { [MethodImpl(MethodImplOptions.NoInlining)] get { return Conjugate / NormSq(); } }
 
 		/// <summary>
 		/// The result is expressed in the physical frame.
